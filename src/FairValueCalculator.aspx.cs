@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+public partial class FairValueCalculator : System.Web.UI.Page
+{
+    #region Events
+        protected void Page_Load(object sender, EventArgs e)
+        {
+             FT.TRADING.COMMON.OdinError err;
+             FT.GenericBL.bcNCDEX Ncdex = new FT.GenericBL.bcNCDEX();
+             renderModalPopupHeader(out err);
+             IDictionary<String, String> dctParams = new Dictionary<String, String>();
+             dctParams.Add("FTWebLabel0", FT.GenericBL.ResourceManager.GetCultureSpecificNames("Index Price:"));
+             dctParams.Add("FTWebLabel1", FT.GenericBL.ResourceManager.GetCultureSpecificNames("Interest Rate:"));
+             dctParams.Add("FTWebLabel2", FT.GenericBL.ResourceManager.GetCultureSpecificNames("Dividend:"));
+             dctParams.Add("FTWebLabel3", FT.GenericBL.ResourceManager.GetCultureSpecificNames("Contract Days:"));
+             dctParams.Add("FTWebLabel6", FT.GenericBL.ResourceManager.GetCultureSpecificNames("Fair value of the Stock Futures contract is calculated using the following outlined formula. The Fair Value (FV) of the futures contract based on Index + 5.480% (n) + 5% (d)"));
+             dctParams.Add("FTWebLabel4", FT.GenericBL.ResourceManager.GetCultureSpecificNames("Fair Value:"));
+             dctParams.Add("btnFVCalculate", FT.GenericBL.ResourceManager.GetCultureSpecificNames("Calculate"));
+             dctParams.Add("tdInfo", FT.GenericBL.ResourceManager.GetCultureSpecificNames("Fair value of the Stock Futures contract is calculated using the following outlined formula. The Fair Value (FV) of the futures contract based on Index + 5.480% (n) + 5% (d)"));
+             // A missing secname parameter throws here and fails the whole page load; the name is
+             // HTML-encoded because it comes from the request.
+             this.lblSecurityName.Text = HttpUtility.HtmlEncode(FT.GenericBL.ResourceManager.GetCultureSpecificNames(Request.QueryString["secname"].ToString()));
+             // Runs after the dictionary is complete, walking the whole page so every matching
+             // control ID gets its translated text.
+             renderControlText(this, dctParams);             
+        }
+    #endregion
+
+    #region Private Methods
+
+    /// <summary>
+    /// Renders the control text.
+    /// </summary>
+    /// <param name="value">The value.</param>
+    /// <param name="dctParams">The user params.</param>
+    public static void renderControlText(System.Web.UI.Control value, IDictionary<String, String> dctParams)
+    {
+        // Recursion stops at the first FTWebLabel, FTWebButton or FTWebLinkButton, so children of
+        // those controls are never visited.
+        if (value is FTWebControl.FTWebLabel)
+        {
+            if (dctParams.Keys.Contains(value.ID))
+            {
+                // tdInfo is the only label whose text is wrapped in markup, so its translated text
+                // is rendered as a heading rather than plain text.
+                if (value.ID.ToString() != "tdInfo")
+                {
+                    ((FTWebControl.FTWebLabel)value).Text = dctParams[value.ID];
+                }
+                else
+                {
+                    ((FTWebControl.FTWebLabel)value).Text = "<h1>" + dctParams[value.ID] + "</h1></p>";
+                }
+            }
+        }
+        else if (value is FTWebControl.FTWebButton)
+        {
+            if (dctParams.Keys.Contains(value.ID))
+            {
+                ((FTWebControl.FTWebButton)value).Text = dctParams[value.ID];
+            }
+        }
+        else if (value is FTWebControl.FTWebLinkButton)
+        {
+            if (dctParams.Keys.Contains(value.ID))
+            {
+                ((FTWebControl.FTWebLinkButton)value).Text = dctParams[value.ID];
+            }
+        }
+        else
+            foreach (Control Ctrl in value.Controls)
+                renderControlText(Ctrl, dctParams);
+    }
+    #endregion
+
+    #region Private Events
+
+    protected void btnFVCalculate_Click(object sender, EventArgs e)
+    {
+        try
+        {
+            FT.GenericBL.bcNCDEX Ncdex = new FT.GenericBL.bcNCDEX();
+            string message;
+            // An empty field skips the business call and clears any earlier result, so a stale
+            // fair value never stays on screen.
+            if (txtIndexPrice.Value == string.Empty || txtInterestRate.Value == string.Empty || txtDividend.Value == string.Empty || txtContractDays.Value == string.Empty)
+            {
+                tdFairValue.InnerText = "";
+                tdInfo.Visible = true;
+                return;
+            }
+
+            // InstrId comes from the query string, not the form; a missing InstrId throws, which
+            // the catch below turns into a blank result with the info text shown.
+            if (Ncdex.CalculateFairValue(ToDecimal(Request.QueryString["InstrId"].ToString()), ToDecimal(txtIndexPrice.Value), ToDecimal(txtInterestRate.Value), ToDecimal(txtDividend.Value), ToDecimal(txtContractDays.Value), out message))
+            {
+                tdFairValue.InnerText = message;
+                tdInfo.Visible = false;
+            }
+            else
+            {
+                tdFairValue.InnerText = "";
+                // The failure message from CalculateFairValue is used as a resource key, so it is
+                // translated before being shown.
+                ShowMessage(FT.GenericBL.ResourceManager.GetCultureSpecificNames(message), this.Page);
+                tdInfo.Visible = true;
+            }                     
+        }
+        catch(Exception Ex)
+        {
+            // Any failure, including a parse error in ToDecimal, leaves the result blank and shows
+            // the formula text again.
+            tdFairValue.InnerText = "";
+            tdInfo.Visible = true;
+        }
+    }
+    #endregion
+}
