@@ -76,6 +76,35 @@ public partial class FairValueCalculator : System.Web.UI.Page
             foreach (Control Ctrl in value.Controls)
                 renderControlText(Ctrl, dctParams);
     }
+
+    /// <summary>
+    /// Renders the modal popup header with the page's title.
+    /// </summary>
+    /// <param name="err">The error, null when the header is rendered.</param>
+    private void renderModalPopupHeader(out FT.TRADING.COMMON.OdinError err)
+    {
+        PopupHeader1.Title = FT.GenericBL.ResourceManager.GetCultureSpecificNames("Fair Value Calculator");
+        err = null;
+    }
+
+    /// <summary>
+    /// Converts an input's text to a decimal; text that is not a number throws.
+    /// </summary>
+    /// <param name="value">The value.</param>
+    private static decimal ToDecimal(string value)
+    {
+        return Convert.ToDecimal(value, System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>
+    /// Shows the message in an alert when the page loads.
+    /// </summary>
+    /// <param name="message">The message.</param>
+    /// <param name="page">The page.</param>
+    public static void ShowMessage(string message, Page page)
+    {
+        page.ClientScript.RegisterStartupScript(page.GetType(), "ShowMessage", "alert('" + HttpUtility.JavaScriptStringEncode(message) + "');", true);
+    }
     #endregion
 
     #region Private Events

@@ -312,13 +312,47 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl @__BuildControl__control5() {
             System.Web.UI.LiteralControl @__ctrl = new System.Web.UI.LiteralControl("\r\n             </div>\r\n             <div id=\"divStyle\" style=\"overflow-y:aut" +
-                    "o;overflow-x:hidden\" class=\"pA2 txtCt\">\r\n                <table id=\"calculator\" class=\"" +
-                    "tablebg\">\r\n                    <tr>\r\n                    <td style=\"font-size:11px" +
-                    ";\">\r\n                        ");
+                    "o;overflow-x:hidden\" class=\"pA2 txtCt\">\r\n                ");
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[2] = 2336;
-            parameters[3] = 274;
+            parameters[3] = 141;
+            parameters[4] = true;
+            this.@__PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::FTWebControl.FTWebLabel @__BuildControllblSecurityName() {
+            global::FTWebControl.FTWebLabel @__ctrl;
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            if (@__serviceProvider != null) {
+                @__ctrl = ((global::FTWebControl.FTWebLabel)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLabel))));
+            }
+            else {
+                @__ctrl = new global::FTWebControl.FTWebLabel();
+            }
+            this.lblSecurityName = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblSecurityName";
+            @__ctrl.CssClass = "label txtbd";
+            object[] parameters = new object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 2477;
+            parameters[3] = 93;
+            parameters[4] = false;
+            this.@__PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control17() {
+            System.Web.UI.LiteralControl @__ctrl = new System.Web.UI.LiteralControl("\r\n                <table id=\"calculator\" class=\"tablebg\">\r\n                    <tr>\r\n      " +
+                    "              <td style=\"font-size:11px;\">\r\n                        ");
+            object[] parameters = new object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 2570;
+            parameters[3] = 133;
             parameters[4] = true;
             this.@__PageInspector_SetTraceData(parameters);
             return @__ctrl;
@@ -745,16 +779,48 @@ namespace ASP {
                     </td>
                     </tr>
                 </table>
-                <div class=""row"" id=""tdInfo"">
-                    <span class=""label tcR"" style=""color: Black""></span>
-                </div>
-            </div>
-        </div>
-    ");
+                <div class=""row"">
+                    ");
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[2] = 6223;
-            parameters[3] = 300;
+            parameters[3] = 178;
+            parameters[4] = true;
+            this.@__PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::FTWebControl.FTWebLabel @__BuildControltdInfo() {
+            global::FTWebControl.FTWebLabel @__ctrl;
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            if (@__serviceProvider != null) {
+                @__ctrl = ((global::FTWebControl.FTWebLabel)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLabel))));
+            }
+            else {
+                @__ctrl = new global::FTWebControl.FTWebLabel();
+            }
+            this.tdInfo = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "tdInfo";
+            @__ctrl.CssClass = "label tcR";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "color: Black");
+            object[] parameters = new object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 6401;
+            parameters[3] = 110;
+            parameters[4] = false;
+            this.@__PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control18() {
+            System.Web.UI.LiteralControl @__ctrl = new System.Web.UI.LiteralControl("\r\n                </div>\r\n            </div>\r\n        </div>\r\n    ");
+            object[] parameters = new object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 6511;
+            parameters[3] = 66;
             parameters[4] = true;
             this.@__PageInspector_SetTraceData(parameters);
             return @__ctrl;
@@ -779,6 +845,10 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl2);
             System.Web.UI.LiteralControl @__ctrl3 = this.@__BuildControl__control5();
             @__parser.AddParsedSubObject(@__ctrl3);
+            global::FTWebControl.FTWebLabel @__ctrl26 = this.@__BuildControllblSecurityName();
+            @__parser.AddParsedSubObject(@__ctrl26);
+            System.Web.UI.LiteralControl @__ctrl27 = this.@__BuildControl__control17();
+            @__parser.AddParsedSubObject(@__ctrl27);
             global::FTWebControl.FTWebLabel @__ctrl4 = this.@__BuildControlFTWebLabel0();
             @__parser.AddParsedSubObject(@__ctrl4);
             System.Web.UI.LiteralControl @__ctrl5 = this.@__BuildControl__control6();
@@ -823,6 +893,10 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl24);
             System.Web.UI.LiteralControl @__ctrl25 = this.@__BuildControl__control16();
             @__parser.AddParsedSubObject(@__ctrl25);
+            global::FTWebControl.FTWebLabel @__ctrl28 = this.@__BuildControltdInfo();
+            @__parser.AddParsedSubObject(@__ctrl28);
+            System.Web.UI.LiteralControl @__ctrl29 = this.@__BuildControl__control18();
+            @__parser.AddParsedSubObject(@__ctrl29);
             object[] parameters = new object[5];
             parameters[0] = @__ctrl;
             parameters[2] = 2118;
