@@ -125,7 +125,7 @@ public partial class FairValueCalculator : System.Web.UI.Page
             }
 
             // InstrId comes from the query string, not the form; a missing InstrId throws, which
-            // the catch below turns into a blank result with the info text shown.
+            // the catch below turns into a blank result with the info text and the error shown.
             if (Ncdex.CalculateFairValue(ToDecimal(Request.QueryString["InstrId"].ToString()), ToDecimal(txtIndexPrice.Value), ToDecimal(txtInterestRate.Value), ToDecimal(txtDividend.Value), ToDecimal(txtContractDays.Value), out message))
             {
                 tdFairValue.InnerText = message;
@@ -142,9 +142,10 @@ public partial class FairValueCalculator : System.Web.UI.Page
         }
         catch(Exception Ex)
         {
-            // Any failure, including a parse error in ToDecimal, leaves the result blank and shows
-            // the formula text again.
+            // Any failure, including a parse error in ToDecimal, leaves the result blank, shows the
+            // formula text again and tells the user what went wrong.
             tdFairValue.InnerText = "";
+            ShowMessage(Ex.Message, this.Page);
             tdInfo.Visible = true;
         }
     }
