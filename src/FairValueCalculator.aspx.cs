@@ -11,7 +11,6 @@ public partial class FairValueCalculator : System.Web.UI.Page
         protected void Page_Load(object sender, EventArgs e)
         {
              FT.TRADING.COMMON.OdinError err;
-             FT.GenericBL.bcNCDEX Ncdex = new FT.GenericBL.bcNCDEX();
              renderModalPopupHeader(out err);
              IDictionary<String, String> dctParams = new Dictionary<String, String>();
              dctParams.Add("FTWebLabel0", FT.GenericBL.ResourceManager.GetCultureSpecificNames("Index Price:"));
@@ -48,7 +47,7 @@ public partial class FairValueCalculator : System.Web.UI.Page
             {
                 // tdInfo is the only label whose text is wrapped in markup, so its translated text
                 // is rendered as a heading rather than plain text.
-                if (value.ID.ToString() != "tdInfo")
+                if (value.ID != "tdInfo")
                 {
                     ((FTWebControl.FTWebLabel)value).Text = dctParams[value.ID];
                 }
