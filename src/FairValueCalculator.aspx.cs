@@ -35,44 +35,44 @@ public partial class FairValueCalculator : System.Web.UI.Page
     /// <summary>
     /// Renders the control text.
     /// </summary>
-    /// <param name="value">The value.</param>
+    /// <param name="control">The control whose tree gets the texts.</param>
     /// <param name="dctParams">The user params.</param>
-    public static void renderControlText(System.Web.UI.Control value, IDictionary<String, String> dctParams)
+    public static void renderControlText(System.Web.UI.Control control, IDictionary<String, String> dctParams)
     {
         // Recursion stops at the first FTWebLabel, FTWebButton or FTWebLinkButton, so children of
         // those controls are never visited.
-        if (value is FTWebControl.FTWebLabel)
+        if (control is FTWebControl.FTWebLabel)
         {
-            if (dctParams.Keys.Contains(value.ID))
+            if (dctParams.Keys.Contains(control.ID))
             {
                 // tdInfo is the only label whose text is wrapped in markup, so its translated text
                 // is rendered as a heading rather than plain text.
-                if (value.ID != "tdInfo")
+                if (control.ID != "tdInfo")
                 {
-                    ((FTWebControl.FTWebLabel)value).Text = dctParams[value.ID];
+                    ((FTWebControl.FTWebLabel)control).Text = dctParams[control.ID];
                 }
                 else
                 {
-                    ((FTWebControl.FTWebLabel)value).Text = "<h1>" + dctParams[value.ID] + "</h1></p>";
+                    ((FTWebControl.FTWebLabel)control).Text = "<h1>" + dctParams[control.ID] + "</h1></p>";
                 }
             }
         }
-        else if (value is FTWebControl.FTWebButton)
+        else if (control is FTWebControl.FTWebButton)
         {
-            if (dctParams.Keys.Contains(value.ID))
+            if (dctParams.Keys.Contains(control.ID))
             {
-                ((FTWebControl.FTWebButton)value).Text = dctParams[value.ID];
+                ((FTWebControl.FTWebButton)control).Text = dctParams[control.ID];
             }
         }
-        else if (value is FTWebControl.FTWebLinkButton)
+        else if (control is FTWebControl.FTWebLinkButton)
         {
-            if (dctParams.Keys.Contains(value.ID))
+            if (dctParams.Keys.Contains(control.ID))
             {
-                ((FTWebControl.FTWebLinkButton)value).Text = dctParams[value.ID];
+                ((FTWebControl.FTWebLinkButton)control).Text = dctParams[control.ID];
             }
         }
         else
-            foreach (Control Ctrl in value.Controls)
+            foreach (Control Ctrl in control.Controls)
                 renderControlText(Ctrl, dctParams);
     }
 
